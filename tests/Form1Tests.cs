@@ -130,8 +130,7 @@ namespace CESchedule.Tests
 			C<RichTextBox>("RE").Text = "first";
 			Key(f, Keys.Control | Keys.S);
 			Assert.Equal("Saved.", f.Text);
-			Assert.Contains("first", File.ReadAllText(P("12-24-2026@09.30.rtf")));
-			Assert.StartsWith("{\\rtf", File.ReadAllText(P("12-24-2026@09.30.rtf")));
+			Assert.Matches(@"(?s)^\{\\rtf.*first", File.ReadAllText(P("12-24-2026@09.30.rtf")));
 			Assert.Equal("first", File.ReadAllText(P("TXT", "12-24-2026@09.30.txt")).Trim());
 
 			// A note that exists is not overwritten.
