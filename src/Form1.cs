@@ -135,8 +135,8 @@ namespace CESchedule
 				TimeSpan time4 = time2-time1;
 
 				// Shows sum and difference, e.g. TE 09.15, TS 10.50 gives "09.15+10.50=20.05
-				// 10.50-09.15=01.35"; Remove(5) keeps "hh:mm" of the span.
-				h = new StringBuilder(TE.Text+ad+TS.Text+eq+time3.ToString(ff,CultureInfo.InvariantCulture)+TS.Text+su+TE.Text+eq+time4.ToString().Remove(5).Replace(j,k));
+				// 10.50-09.15=01.35"; Remove keeps "hh:mm" of the span, and its sign when TS is earlier.
+				h = new StringBuilder(TE.Text+ad+TS.Text+eq+time3.ToString(ff,CultureInfo.InvariantCulture)+TS.Text+su+TE.Text+eq+time4.ToString().Remove(time4 < TimeSpan.Zero ? 6 : 5).Replace(j,k));
 				Text = h.ToString();
 			}
 		} // TS_KeyDown
@@ -172,7 +172,7 @@ namespace CESchedule
 					if (!File.Exists(h.ToString()))
 					{
 						RE.SaveFile(h.ToString(),RichTextBoxStreamType.RichText);
-						h = new StringBuilder(p0+D.Value.ToString(d,CultureInfo.InvariantCulture)+a+TE.Text+c);
+						h = new StringBuilder(p0+LL.Text.Replace(b,c));
 						RE.SaveFile(h.ToString(),RichTextBoxStreamType.PlainText);
 						Text = fs;
 					}

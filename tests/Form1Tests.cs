@@ -162,6 +162,12 @@ namespace CESchedule.Tests
 			B("TS").Text = "03.45";
 			Key(B("TS"), Keys.Return);
 			Assert.StartsWith("22.30+03.45=02.15    ", f.Text);
+
+			// With TS earlier than TE the difference keeps its sign and minutes.
+			B("TE").Text = "10.50";
+			B("TS").Text = "09.15";
+			Key(B("TS"), Keys.Return);
+			Assert.EndsWith("09.15-10.50=-01.35", f.Text);
 		} // EnterInTSAddsAndSubtracts
 
 		[Fact]
