@@ -73,7 +73,7 @@ namespace CESchedule
 			this.TE.Name = "TE";
 			this.TE.Size = new System.Drawing.Size(80, 25);
 			this.TE.TabIndex = 1;
-			this.TE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TH1_KeyDown);
+			this.TE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TE_KeyDown);
 			// 
 			// RE
 			// 

@@ -62,7 +62,7 @@ namespace CESchedule
 			InitializeComponent ();
 		} // Form1
 		
-		void TH1_KeyDown (object sender, KeyEventArgs e)
+		void TE_KeyDown (object sender, KeyEventArgs e)
 		{
 			Regex g = new Regex(s);
 			
@@ -75,7 +75,7 @@ namespace CESchedule
 				}
 				else{LL.Text = null;}
 			}
-		} // TH1_KeyDown
+		} // TE_KeyDown
 		
 		void Form1_Load (object sender, EventArgs e)
 		{
