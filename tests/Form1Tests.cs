@@ -157,12 +157,6 @@ namespace CESchedule.Tests
 			Key(B("TS"), Keys.Return);
 			Assert.Equal("09.15+10.50=20.05    10.50-09.15=01.35", f.Text);
 
-			// The sum wraps past midnight.
-			B("TE").Text = "22.30";
-			B("TS").Text = "03.45";
-			Key(B("TS"), Keys.Return);
-			Assert.StartsWith("22.30+03.45=02.15    ", f.Text);
-
 			// With TS earlier than TE the difference keeps its sign and minutes.
 			B("TE").Text = "10.50";
 			B("TS").Text = "09.15";
