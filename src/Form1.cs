@@ -257,8 +257,7 @@ namespace CESchedule
 
                     RR.LoadFile(v.ToString(), RichTextBoxStreamType.RichText);
 
-                    // Remove(16, 4) drops ".rtf" after the 16-character stamp.
-                    LR.Text = new StringBuilder(time7.ToString(fk, CultureInfo.InvariantCulture) + b).Remove(16, 4).ToString();
+                    LR.Text = time7.ToString(fk, CultureInfo.InvariantCulture);
                     WindowState = FormWindowState.Normal;
                 }
             }
@@ -274,7 +273,7 @@ namespace CESchedule
 
                     RR.LoadFile(v.ToString(), RichTextBoxStreamType.RichText);
 
-                    LR.Text = new StringBuilder(DateTime.Now.ToString(fk, CultureInfo.InvariantCulture) + b).Remove(16, 4).ToString();
+                    LR.Text = DateTime.Now.ToString(fk, CultureInfo.InvariantCulture);
                     WindowState = FormWindowState.Normal;
                 }
             }
