@@ -263,7 +263,7 @@ namespace CESchedule
             }
 			
 			//normal - automated time verification
-            if (g.IsMatch(TA.Text) != true || TA.Text == z)
+            if (!g.IsMatch(TA.Text) || TA.Text == z)
             {
                 v = new StringBuilder(p1 + DateTime.Now.ToString(fk, CultureInfo.InvariantCulture) + b);
 
